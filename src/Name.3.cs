@@ -10,8 +10,8 @@ namespace Name
     public partial class Name : Script
     {
         /// <summary>
-        /// Gives the whole configured loadout on each call while the game clock reads under 15000
-        /// ms, and does nothing after that. No flag records that the loadout was already given.
+        /// Gives the whole configured loadout on each call for 15000 ms from the script's creation,
+        /// and does nothing after that. No flag records that the loadout was already given.
         /// Within the window every call repeats all 36 gives, 36 ammunition sets and 252 attachment
         /// calls (36 weapons times seven slots). Repeating does not build up ammunition, because
         /// each count is set to a fixed value rather than added to.
@@ -24,14 +24,14 @@ namespace Name
                 // being called at that rate for as long as the script runs, even though it then
                 // does no work.
                 Interval = 1;
-                // The game timer counts milliseconds since the game started, so 15000 here is
-                // fifteen seconds. The reading is kept in the timer field and overwritten on every
-                // call.
+                // The game timer counts milliseconds since the game started; the window's fifteen
+                // seconds count from startTimer, its reading when the script was created. The
+                // reading is kept in the timer field and overwritten on every call.
                 timer = Function.Call<int>(Hash.GET_GAME_TIMER);
-                // The comparison is strict. A reading of 14999 still gives the loadout, while
+                // The comparison is strict. 14999 ms after the start still gives the loadout, while
                 // 15000 or later skips the whole block. Nothing else in this method ends the
                 // giving, so this constant alone sets how long the window lasts.
-                if (timer < 15000)
+                if (timer - startTimer < 15000)
                 {
                     // All 36 weapons are given before any attachment is fitted, because a
                     // component goes onto a weapon the ped already holds; keep the gives above the

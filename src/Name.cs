@@ -40,6 +40,11 @@ namespace Name
       /// </summary>
       private int timer=0;
       /// <summary>
+      /// The game timer's reading when the script is created. The 15000 ms window counts from it,
+      /// so a script started or reloaded late in a game still gives the loadout.
+      /// </summary>
+      private int startTimer=Function.Call<int>(Hash.GET_GAME_TIMER);
+      /// <summary>
       /// Declaration order differs from slot order: ammo9 through ammo36 come before model9 through
       /// model36. A slot's fields are found by their matching suffix, not by where they sit.
       /// </summary>

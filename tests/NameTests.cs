@@ -32,11 +32,11 @@ public class NameTests : IDisposable
     }
 
     /// <summary>Starts a new game with this Weapons1.ini and creates the script as the host does.</summary>
-    static Name.Name Start(string ini)
+    static Name.Name Start(string ini, int gameTime = 0)
     {
         File.WriteAllText("Weapons1.ini", ini);
         Game.Player = new Player();
-        Game.GameTime = 0;
+        Game.GameTime = gameTime;
         return new Name.Name();
     }
 
@@ -61,7 +61,7 @@ public class NameTests : IDisposable
     }
 
     [Fact]
-    public void TheLoadoutIsGivenUnder15000MsOnly()
+    public void TheLoadoutIsGivenForTheFirst15000MsOfTheScriptOnly()
     {
         var script = Start("[1]\nModel = 453432689\nAmmo = 250\n");
         TickAt(script, 14999);
@@ -71,6 +71,11 @@ public class NameTests : IDisposable
         TickAt(script, 15000);
         Assert.Empty(Game.Player.Character.Weapons);
         Assert.Equal(1, script.Interval);
+
+        // A script created (or reloaded) 20 s into the game still gets its 15 s.
+        script = Start("[1]\nModel = 453432689\nAmmo = 250\n", 20000);
+        TickAt(script, 34999);
+        Assert.Equal(250, Held(Pistol).Ammo);
     }
 
     [Fact]
